@@ -46,7 +46,10 @@ public static class Host
 		} while (GameObject.all.Exists(gameObject => gameObject.GetComponent<AutoFade>() != null));
 	}
 
-	static void Frame () {
+	/// <summary>
+	/// Start for objects newly active, then Update and OnGUI for every active object.
+	/// </summary>
+	public static void Frame () {
 		foreach (GameObject gameObject in GameObject.all.ToArray()) {
 			if (gameObject.activeInHierarchy && started.Add(gameObject))
 				gameObject.SendMessage("Start");
