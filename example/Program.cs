@@ -8,7 +8,7 @@ public static class Program
 {
 	public static void Main (string[] args) {
 		int next = 0;
-		Match size = next < args.Length ? Regex.Match(args[next], @"^(\d+)x(\d+)$") : Match.Empty;
+		Match size = args.Length > 0 ? Regex.Match(args[0], @"^(\d+)x(\d+)$") : Match.Empty;
 		if (size.Success) {
 			Screen.SetResolution(int.Parse(size.Groups[1].Value), int.Parse(size.Groups[2].Value), true);
 			next++;
