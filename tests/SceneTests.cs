@@ -19,6 +19,17 @@ public class SceneTests : GameTest
 		}));
 	}
 
+	/// <summary>
+	/// "x" for each active entry of the array, "-" for each hidden one.
+	/// </summary>
+	static string Shown (string array, int length) {
+		return string.Concat(Enumerable.Range(0, length).Select(i => Object(array + "[" + i + "]").activeSelf ? "x" : "-"));
+	}
+
+	static string ActiveRoom () {
+		return Enumerable.Range(1, 8).Select(i => Object("Scene" + i)).Single(room => room.activeSelf).name;
+	}
+
 	[Theory]
 	[InlineData("SIMI", "x--", "0 -1 2 3 -4 5 -6 7 8 9@-0.25,55555.03")]
 	[InlineData("KIM", "-x-", "0 -1=necklace -2 3@-0.4898356,55554.8 4@-0.25,55554.83=Hizab icon -5 -6=top -7@-0.4898356,55554.36 8 9@-0.25,55555.03")]
@@ -30,7 +41,7 @@ public class SceneTests : GameTest
 		Assert.Contains("AdMob banner ca-app-pub-0000000000000000/0000000000 shown at Top", Output);
 		Assert.True(Screen.autorotateToPortrait && Screen.autorotateToPortraitUpsideDown);
 		Assert.Equal(ScreenOrientation.AutoRotation, Screen.orientation);
-		Assert.Equal(characters, string.Concat(Enumerable.Range(0, 3).Select(i => Object("PlayerChar[" + i + "]").activeSelf ? "x" : "-")));
+		Assert.Equal(characters, Shown("PlayerChar", 3));
 		Assert.Equal(buttons, Buttons());
 	}
 
@@ -83,10 +94,10 @@ public class SceneTests : GameTest
 		Scene("SIMI");
 		for (int tap = 1; tap <= 7; tap++)
 			Host.Tap("OnChangeScene");
-		Assert.Equal("Scene8", Enumerable.Range(1, 8).Select(i => Object("Scene" + i)).Single(room => room.activeSelf).name);
+		Assert.Equal("Scene8", ActiveRoom());
 		Assert.Equal("FloorSprite[7]", SpriteOf("floor"));
 		Host.Tap("OnChangeScene");
-		Assert.Equal("Scene1", Enumerable.Range(1, 8).Select(i => Object("Scene" + i)).Single(room => room.activeSelf).name);
+		Assert.Equal("Scene1", ActiveRoom());
 		Assert.Equal("FloorSprite[0]", SpriteOf("floor"));
 
 		for (int tap = 1; tap <= 6; tap++)
@@ -103,7 +114,7 @@ public class SceneTests : GameTest
 		Assert.Contains("AdMob banner ca-app-pub-0000000000000000/0000000000 hidden", Output);
 		Assert.True(Object("Particles[0]").activeSelf);
 		Assert.False(Object("GUIObjectsToHide[0]").activeSelf);
-		Assert.Equal("xx--", string.Concat(Enumerable.Range(0, 4).Select(i => Object("GUIObjects[" + i + "]").activeSelf ? "x" : "-")));
+		Assert.Equal("xx--", Shown("GUIObjects", 4));
 	}
 
 	[Theory]
