@@ -30,8 +30,7 @@ public class Gamemanager : MonoBehaviour
 	private int EyesCount = 1;
 	private int joeHairCount = 1;
 	/// <summary>
-	/// HairCount is advanced by OnChangeHair for every character and also by the KIM branch of
-	/// OnChangeShoes.
+	/// HairCount is advanced by OnChangeHair for every character.
 	/// </summary>
 	private int HairCount = 1;
 	private int SpacsCount = 1;
@@ -337,7 +336,7 @@ public class Gamemanager : MonoBehaviour
 			}
 			switch (LipsCount) {
 			case 1:
-				KIMLips.transform.localPosition = new Vector3 (0.04f, 0.8f, KIMLips.transform.localPosition.z);
+				Lips.transform.localPosition = new Vector3 (0.04f, 0.8f, Lips.transform.localPosition.z);
 				Lips.GetComponent<SpriteRenderer> ().sprite = LipsSprite [0];
 				break;
 			case 2:
@@ -1222,14 +1221,10 @@ public class Gamemanager : MonoBehaviour
 			}
 		}
 		else if (PlayerPrefs.GetString("Player") == "KIM") {
-				// KIM shoes advance HairCount, the same counter the KIM branch of OnChangeHair
-				// uses for the dupatta, so the two buttons share one sequence. Starting at 1, a
-				// shoes tap moves it to 2 and shows shoes [1]; a dupatta tap then moves it to 3
-				// and shows dupatta [2].
-				if (HairCount <= KIMShoesSprites.Length) {
-					HairCount++;
+				if (ShoeCount <= KIMShoesSprites.Length) {
+					ShoeCount++;
 				}
-				switch (HairCount) {
+				switch (ShoeCount) {
 				case 1:
 					KIMShoes.transform.localPosition = new Vector3 (-0.31f, -3.91f, KIMShoes.transform.localPosition.z);
 					KIMShoes.GetComponent<SpriteRenderer> ().sprite = KIMShoesSprites [0];
@@ -1243,7 +1238,7 @@ public class Gamemanager : MonoBehaviour
 					KIMShoes.GetComponent<SpriteRenderer> ().sprite = KIMShoesSprites [2];
 					break;
 				case 4:
-					HairCount = 0;
+					ShoeCount = 0;
 					// The last KIM shoe is offset; case 1 restores (-0.31, -3.91) on the next
 					// wrap.
 					KIMShoes.transform.localPosition = new Vector3 (-0.34f, -3.58f, KIMShoes.transform.localPosition.z);

@@ -68,12 +68,12 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G2_KimsShoesAndDupattaShareOneCounter () {
+	public void G2_KimsShoesAndDupattaKeepTheirOwnCounters () {
 		Scene("KIM");
 		Host.Tap("OnChangeShoes");
 		Assert.Equal("KIMShoesSprites[1]", SpriteOf("KIMShoes"));
 		Host.Tap("OnChangeHair");
-		Assert.Equal("KIMdupattaSprites[2]", SpriteOf("KimDupatta"));
+		Assert.Equal("KIMdupattaSprites[1]", SpriteOf("KimDupatta"));
 	}
 
 	[Fact]
