@@ -16,9 +16,9 @@ public class Gamemanager : MonoBehaviour
 	private int LipsCount = 1;
 
 	/// <summary>
-	/// JoehatCount drives JOE's necklace in OnChangeLips.
+	/// Drives JOE's necklace, which OnChangeLips cycles for JOE.
 	/// </summary>
-	private int JoehatCount = 1;
+	private int JoeNecklasCount = 1;
 	/// <summary>
 	/// HairBandCount is shared by the JOE eyes, KIM specs and SIMI hair band branches of
 	/// OnChangeHairBand. Only the branch for the current character advances it.
@@ -248,14 +248,14 @@ public class Gamemanager : MonoBehaviour
 	//Outfit Face..................Function's...........
 	private void OnChangeLips()
 	{
-		// For JOE this cycles the necklace through JoehatCount; KIM and SIMI cycle the lips
+		// For JOE this cycles the necklace through JoeNecklasCount; KIM and SIMI cycle the lips
 		// through LipsCount. JOENecklasSprite needs 10 entries, and the KIM and SIMI lip arrays 4
 		// each.
 		if (PlayerPrefs.GetString("Player") == "JOE") {
-			if (JoehatCount <= JOENecklasSprite.Length) {
-				JoehatCount++;
+			if (JoeNecklasCount <= JOENecklasSprite.Length) {
+				JoeNecklasCount++;
 			}
-			switch (JoehatCount) {
+			switch (JoeNecklasCount) {
 			case 1:
 				JOENECKLAS.transform.localPosition = new Vector3 (-0.76f, 1.76f, JOENECKLAS.transform.localPosition.z);
 				JOENECKLAS.GetComponent<SpriteRenderer> ().sprite = JOENecklasSprite [0];
@@ -295,7 +295,7 @@ public class Gamemanager : MonoBehaviour
 				JOENECKLAS.GetComponent<SpriteRenderer> ().sprite = JOENecklasSprite [8];
 				break;
 			case 10:
-				JoehatCount = 0;
+				JoeNecklasCount = 0;
 				JOENECKLAS.transform.localPosition = new Vector3 (-0.76f, 1.92f, JOENECKLAS.transform.localPosition.z);
 				JOENECKLAS.GetComponent<SpriteRenderer> ().sprite = JOENecklasSprite [9];
 				break;
