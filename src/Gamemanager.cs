@@ -154,10 +154,9 @@ public class Gamemanager : MonoBehaviour
 
 	private void Start()
 	{
-		// 320x50 is the standard banner size. Show is called right after LoadAd without waiting
-		// for the load to finish.
-		GoogleMobileAds.Api.AdSize size = new GoogleMobileAds.Api.AdSize(320, 50);
-		bannerView = new GoogleMobileAds.Api.BannerView("ca-app-pub-0000000000000000/0000000000",size, GoogleMobileAds.Api.AdPosition.Top);
+		// AdSize.Banner is the standard 320x50 banner. Show is called right after LoadAd without
+		// waiting for the load to finish.
+		bannerView = new GoogleMobileAds.Api.BannerView("ca-app-pub-0000000000000000/0000000000",GoogleMobileAds.Api.AdSize.Banner, GoogleMobileAds.Api.AdPosition.Top);
 		GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
 		bannerView.LoadAd(request);
 		bannerView.Show();
