@@ -31,7 +31,7 @@ using GoogleMobileAds.Api;
 		public static int AdCountVer=0;
 		void Awake () {
 			shown=false;
-				interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
+				interstitial = new InterstitialAd(adUnitId);
 				interstitial.LoadAd(request);
 			RatePopUp.SetActive(false);
 			AdCountVer=AdCountVer+1;
