@@ -14,7 +14,7 @@ public class ResolutionManager : MonoBehaviour {
 		
 			// Keys must match exactly. A screen whose ratio is not listed, such as landscape
 			// 1920x1080 ("16:9"), falls to the default, which uses the same factor as "2:3".
-			switch (GetAspectRatio (Screen.width, Screen.height)) {
+			switch (aspectRatio) {
 			case "2:3":
 				BackGround.transform.localScale = new Vector3 (1.017f, BackGround.transform.localScale.y, BackGround.transform.localScale.z);							
 				break;	
