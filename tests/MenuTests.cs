@@ -10,7 +10,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M1_WakeShowsTheInterstitialOnceHidesRatePopUpCountsAndSeedsLaunchGame () {
+	public void WakeShowsTheInterstitialOnceHidesRatePopUpCountsAndSeedsLaunchGame () {
 		int wakes = LoadingMenu.AdCountVer;
 		Host.Launch();
 		Host.Settle();
@@ -22,7 +22,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M1_SavedLaunchGameIsReadNotReseeded () {
+	public void SavedLaunchGameIsReadNotReseeded () {
 		PlayerPrefs.SetInt("launchGame", 5);
 		Host.Launch();
 		Assert.Equal(5, PlayerPrefs.GetInt("launchGame"));
@@ -32,14 +32,14 @@ public class MenuTests : GameTest
 	[InlineData("SIMI", "x--")]
 	[InlineData("KIM", "-x-")]
 	[InlineData("JOE", "--x")]
-	public void M2_SavedCharacterTicksItsMarkAlone (string player, string marks) {
+	public void SavedCharacterTicksItsMarkAlone (string player, string marks) {
 		PlayerPrefs.SetString("Player", player);
 		Host.Launch();
 		Assert.Equal(marks, Marks());
 	}
 
 	[Fact]
-	public void M2_NoSavedCharacterTicksAndSavesSimi_AnotherNameLeavesMarks () {
+	public void NoSavedCharacterTicksAndSavesSimi_AnotherNameLeavesMarks () {
 		Host.Launch();
 		Assert.Equal("x--", Marks());
 		Assert.Equal("SIMI", PlayerPrefs.GetString("Player"));
@@ -55,7 +55,7 @@ public class MenuTests : GameTest
 	[InlineData("OnSimi", "SIMI", "x--")]
 	[InlineData("OnKim", "KIM", "-x-")]
 	[InlineData("OnJoe", "JOE", "--x")]
-	public void M3_PickingACharacterSavesItAndTicksItsMarkAlone (string tap, string player, string marks) {
+	public void PickingACharacterSavesItAndTicksItsMarkAlone (string tap, string player, string marks) {
 		PlayerPrefs.SetString("Player", "BOB");
 		Host.Launch();
 		Host.Tap(tap);
@@ -64,7 +64,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M4_PlayFadesToBlackOverOneSecondLoadsSceneAndFadesBackOverPointEight () {
+	public void PlayFadesToBlackOverOneSecondLoadsSceneAndFadesBackOverPointEight () {
 		Time.deltaTime = 0.25f;
 		Host.Launch();
 		Object("LoadingMenu").SendMessage("OnStart");
@@ -88,14 +88,14 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M5_MoreGamesPrints () {
+	public void MoreGamesPrints () {
 		Host.Launch();
 		Host.Tap("OnMoreGames");
 		Assert.Contains("more button pressed", Output);
 	}
 
 	[Fact]
-	public void M6_ReviewShowsTheRatePopUpAndOpensTheStorePage () {
+	public void ReviewShowsTheRatePopUpAndOpensTheStorePage () {
 		Host.Launch();
 		Host.Tap("OnReview");
 		Assert.True(Object("RatePopUp").activeSelf);
@@ -103,7 +103,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M7_FourStarsShowRateAndOpenTheStore_DismissHides () {
+	public void FourStarsShowRateAndOpenTheStore_DismissHides () {
 		Host.Launch();
 		Host.Tap("OnReview");
 		Assert.Equal("", SpriteNameOf("BTSprite"));
@@ -121,7 +121,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M7_ThreeStarsShowContactAndMailFeedback () {
+	public void ThreeStarsShowContactAndMailFeedback () {
 		Host.Launch();
 		Taps("OnReview", "OnStarHover:3", "OnRate");
 		Assert.Equal("contact", SpriteNameOf("BTSprite"));
@@ -131,14 +131,14 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M7_AStarButtonWhoseNameIsNoNumberThrows () {
+	public void AStarButtonWhoseNameIsNoNumberThrows () {
 		Host.Launch();
 		Host.Tap("OnReview");
 		Assert.Throws<System.FormatException>(() => Host.Tap("OnStarHover:BTSprite"));
 	}
 
 	[Fact]
-	public void M8_UnsetMusicPlays_TheButtonFlipsAndSavesIt () {
+	public void UnsetMusicPlays_TheButtonFlipsAndSavesIt () {
 		Host.Launch();
 		AudioSource music = Object("MusicOff").GetComponent<AudioSource>();
 		Assert.Equal("playing", music.state);
@@ -157,7 +157,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M8_SavedMusicOffStartsPausedWithTheOffIcon () {
+	public void SavedMusicOffStartsPausedWithTheOffIcon () {
 		PlayerPrefs.SetInt("Music", 1);
 		Host.Launch();
 		Assert.Equal("paused", Object("MusicOff").GetComponent<AudioSource>().state);
@@ -170,7 +170,7 @@ public class MenuTests : GameTest
 	[InlineData(1080, 1920, 0.86445f)]
 	[InlineData(768, 1024, 1.13f)]
 	[InlineData(1920, 1080, 1.017f)]
-	public void M9_BackgroundXScaleFollowsTheScreenRatioAndKeepsYAndZ (int width, int height, float x) {
+	public void BackgroundXScaleFollowsTheScreenRatioAndKeepsYAndZ (int width, int height, float x) {
 		Screen.SetResolution(width, height, true);
 		Levels.Build("Menu");
 		Transform background = Object("BackGround").transform;
@@ -180,7 +180,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M10_PollfishStartsAndShowsOnce_ChartboostCachesOnline_ObjectSurvivesLoads () {
+	public void PollfishStartsAndShowsOnce_ChartboostCachesOnline_ObjectSurvivesLoads () {
 		Host.Launch();
 		Taps("OnStart", "OnChangeLips");
 		Assert.Contains("Pollfish initialised at MIDDLE_RIGHT", Output);
@@ -190,7 +190,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M10_OfflineCachesNoChartboostAd () {
+	public void OfflineCachesNoChartboostAd () {
 		Application.internetReachability = NetworkReachability.NotReachable;
 		Host.Launch();
 		Assert.Contains("Pollfish survey shown", Output);
@@ -198,7 +198,7 @@ public class MenuTests : GameTest
 	}
 
 	[Fact]
-	public void M11_PromotionsOpenTheirStorePages () {
+	public void PromotionsOpenTheirStorePages () {
 		Host.Launch();
 		Taps("promoteGame", "promoteFluGame", "promoteBeachGame");
 		Assert.Contains("OpenURL https://play.google.com/store/apps/details?id=com.example.gamethree", Output);

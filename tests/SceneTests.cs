@@ -35,7 +35,7 @@ public class SceneTests : GameTest
 	[InlineData("KIM", "-x-", "0 -1=necklace -2 3@-0.4898356,55554.8 4@-0.25,55554.83=Hizab icon -5 -6=top -7@-0.4898356,55554.36 8 9@-0.25,55555.03")]
 	[InlineData("JOE", "--x", "0=Hizab icon 1=bag_icon 2@-0.4898356,55555.2=lips -3=hat_iconBoy 4@-0.25,55554.82=bag_iconBoy -5=pant_iconBoy -6=shirt_iconBoy 7@-0.25,55555=shoes_icon 8@-0.4898356,55554.8=specs_iconBoy 9@-0.25,55554.6")]
 	[InlineData("BOB", "xxx", "0 1 2 3 4 5 6 7 8 9")]
-	public void G1_DressingRoomShowsTheBannerRotatesAndFitsCharacterAndButtons (string player, string characters, string buttons) {
+	public void DressingRoomShowsTheBannerRotatesAndFitsCharacterAndButtons (string player, string characters, string buttons) {
 		Scene(player);
 		Assert.Contains("AdMob banner ca-app-pub-0000000000000000/0000000000 320x50 loaded", Output);
 		Assert.Contains("AdMob banner ca-app-pub-0000000000000000/0000000000 shown at Top", Output);
@@ -49,7 +49,7 @@ public class SceneTests : GameTest
 	[InlineData("SIMI", "OnChangeLips Lips LipsSprite|OnChangeHairBand HairBand HairBandSprite|OnNecklasChange Necklas NecklasSprite|OnChangeEyes Eyes EyesColor|OnChangeHair Hair HairSprites|OnChangeSpacs Spacs SpacsSprites|OnChangeShirt Shirt ShirtSprites|OnChangePant Pant PantSprites|OnChangeShoes Shoes ShoesSprites|OnChangeHat Hat HatSprites|OnChangeBag bag bagSprites")]
 	[InlineData("KIM", "OnChangeLips KIMLips KIMLipsSprite|OnChangeHairBand KIMSpacs KIMSpacsSprites|OnNecklasChange KIMHair KIMHairSprites|OnChangeEyes KIMEyes KIMEyesColor|OnChangeSpacs KIMSpacs KIMSpacsSprites|OnChangeShirt KIMShirt KIMShirtSprites|OnChangePant KIMPant KIMPantSprites|OnChangeShoes KIMShoes KIMShoesSprites|OnChangeHat Hat HatSprites|OnChangeBag bag bagSprites")]
 	[InlineData("JOE", "OnChangeLips JOENECKLAS JOENecklasSprite|OnChangeHairBand JOEEYES JOEeyesSprite|OnNecklasChange JOEbag JOEbagSprites|OnChangeEyes JOEHair JOEHairSprite|OnChangeHair JOELIPS JOELipsSprite|OnChangeSpacs JOESpacs JOESpacsSprites|OnChangeShirt JOEShirt JOEShirtSprite|OnChangePant JOEPant JOEPantColor|OnChangeShoes JOEShoes JOEShoesSprites|OnChangeHat Hat HatSprites|OnChangeBag bag bagSprites")]
-	public void G2_EachButtonsFirstTapShowsSpriteOneOfItsSlotForTheCharacter (string player, string slots) {
+	public void EachButtonsFirstTapShowsSpriteOneOfItsSlotForTheCharacter (string player, string slots) {
 		Scene(player);
 		foreach (string[] slot in slots.Split('|').Select(slot => slot.Split(' '))) {
 			Object(slot[1]).GetComponent<SpriteRenderer>().sprite = null;
@@ -59,7 +59,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G2_ACounterShowsOneTwoThreeThenWrapsToZero () {
+	public void ACounterShowsOneTwoThreeThenWrapsToZero () {
 		Scene("SIMI");
 		Assert.Equal(new[] { "1", "2", "3", "0", "1" }, Enumerable.Range(0, 5).Select(_ => {
 			Host.Tap("OnChangeLips");
@@ -68,7 +68,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G2_KimsShoesAndDupattaKeepTheirOwnCounters () {
+	public void KimsShoesAndDupattaKeepTheirOwnCounters () {
 		Scene("KIM");
 		Host.Tap("OnChangeShoes");
 		Assert.Equal("KIMShoesSprites[1]", SpriteOf("KIMShoes"));
@@ -77,7 +77,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G2_SimisHatHidesHairHairHidesBandEyesHideSpecs () {
+	public void SimisHatHidesHairHairHidesBandEyesHideSpecs () {
 		Scene("SIMI");
 		Host.Tap("OnChangeHat");
 		Assert.True(Object("Hat").activeSelf);
@@ -90,7 +90,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G3_OneRoomIsActiveWithItsFloor_TheWindowCyclesSevenSprites () {
+	public void OneRoomIsActiveWithItsFloor_TheWindowCyclesSevenSprites () {
 		Scene("SIMI");
 		for (int tap = 1; tap <= 7; tap++)
 			Host.Tap("OnChangeScene");
@@ -108,7 +108,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G4_DoneHidesTheBannerStartsParticlesAndSwapsTheGui () {
+	public void DoneHidesTheBannerStartsParticlesAndSwapsTheGui () {
 		Scene("SIMI");
 		Host.Tap("OnComplete");
 		Assert.Contains("AdMob banner ca-app-pub-0000000000000000/0000000000 hidden", Output);
@@ -120,7 +120,7 @@ public class SceneTests : GameTest
 	[Theory]
 	[InlineData("Escape")]
 	[InlineData("quit_On")]
-	public void G5_BackKeyOrButtonOpensTheQuitMenu (string tap) {
+	public void BackKeyOrButtonOpensTheQuitMenu (string tap) {
 		Scene("SIMI");
 		Assert.False(Object("quit_menu").activeSelf);
 		Host.Tap(tap);
@@ -128,7 +128,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G6_ShowAdShowsAStartAppInterstitial () {
+	public void ShowAdShowsAStartAppInterstitial () {
 		Scene("SIMI");
 		Host.Tap("ShowAd");
 		Assert.Contains("StartApp interstitial shown", Output);
@@ -139,7 +139,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G7_EachSoundPlaysItsSlotAndStopStopsAll () {
+	public void EachSoundPlaysItsSlotAndStopStopsAll () {
 		Scene("KIM");
 		Assert.Equal("spsss", Sounds());
 		Taps("PlayCaptureSound", "PlaybackKIMgroundSound", "PlayBoybackgroundSound", "PlayCompleteSound");
@@ -149,7 +149,7 @@ public class SceneTests : GameTest
 	}
 
 	[Fact]
-	public void G7_AnotherNamePlaysNothing_AShortArraySkipsTheSound () {
+	public void AnotherNamePlaysNothing_AShortArraySkipsTheSound () {
 		Scene("BOB");
 		Assert.Equal("sssss", Sounds());
 		Object("Soundmanager").GetComponent<Soundmanager>().Audios = new[] { Object("Audios[0]").GetComponent<AudioSource>() };
@@ -160,14 +160,14 @@ public class SceneTests : GameTest
 	[Theory]
 	[InlineData(0, "playing")]
 	[InlineData(1, "paused")]
-	public void G8_LevelMusicFollowsTheSavedSwitch (int music, string state) {
+	public void LevelMusicFollowsTheSavedSwitch (int music, string state) {
 		PlayerPrefs.SetInt("Music", music);
 		Scene("SIMI");
 		Assert.Equal(state, Object("Test").GetComponent<AudioSource>().state);
 	}
 
 	[Fact]
-	public void G9_ShareOpensFeedAndTweetWithEachValueEscaped () {
+	public void ShareOpensFeedAndTweetWithEachValueEscaped () {
 		ShareManager.ShareOnFB("http://a.example/x y", "Me & you", "a b", "c&d");
 		ShareManager.Share("Dress & go", "http://a.example", "some one");
 		Assert.Contains("OpenURL http://www.facebook.com/dialog/feed?app_id=YOUR_FACEBOOK_APP_ID&link=http%3A%2F%2Fa.example%2Fx+y&name=Me+%26+you&caption=a+b&description=c%26d", Output);
